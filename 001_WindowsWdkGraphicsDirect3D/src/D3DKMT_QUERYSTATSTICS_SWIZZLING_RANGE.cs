@@ -1,0 +1,10 @@
+namespace Windows.Wdk.Graphics.Direct3D
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.335+0eeee97a70.RR")]
+    internal struct D3DKMT_QUERYSTATSTICS_SWIZZLING_RANGE
+    {
+        internal uint NbRangesAcquired;
+
+        internal uint NbRangesReleased;
+    }
+}
